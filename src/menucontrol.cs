@@ -97,6 +97,7 @@ public int dilsecimi;
 		// listed below leaves the language manager's current language unchanged.
 		dil = Application.systemLanguage.ToString();
 		dilsecimi = PlayerPrefs.GetInt("DilSecimi");
+		dilkontrol = PlayerPrefs.GetInt("DilKontol");
 
 			// When dilkontrol is 0, the system language decides. Otherwise the saved player choice
 			// in DilSecimi decides.
@@ -383,9 +384,8 @@ public int dilsecimi;
 	}
 
 	void Update () {
-		// This is re-read every frame, but Start runs before the first Update. So the language
-		// branch in Start sees whatever dilkontrol held before this line first ran, not the saved
-		// value.
+		// This is re-read every frame. Start reads it too, since it runs before the first Update
+		// and its language branch needs the saved value.
 		dilkontrol = PlayerPrefs.GetInt("DilKontol");
 		// Para, Level, Skin, Silah vs. degerleri sahnede gösterilmek istenildigi geliyor.
 		

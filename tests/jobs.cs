@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -96,6 +97,29 @@ public class jobs {
 		Assert.Equal("2", level.name);
 		Assert.Equal(2, Application.loadedLevel);
 		Assert.IsType<pausescript>(level.script);
+	}
+
+	[Fact]
+	public void level_descriptions_follow_the_saved_language_choice_else_the_system_language() {
+		CultureInfo was = CultureInfo.CurrentUICulture;
+		try {
+			SmartLocalization.LanguageManager.Instance.ChangeLanguage("en");
+			CultureInfo.CurrentUICulture = new CultureInfo("pl-PL");
+			Assert.Equal("Stop the armed robbers at the bank.", missionone());
+			CultureInfo.CurrentUICulture = new CultureInfo("de-DE");
+			Assert.Equal("Stoppe die bewaffneten Bankräuber.", missionone());
+			PlayerPrefs.SetInt("DilKontol", 1);
+			PlayerPrefs.SetInt("DilSecimi", 2);
+			Assert.Equal("Bankadaki silahlı soyguncuları durdur.", missionone());
+		} finally {
+			CultureInfo.CurrentUICulture = was;
+		}
+	}
+
+	static string missionone() {
+		scene menuscene = new scene("Menu");
+		menuscene.press("missionbutton");
+		return ((menucontrol)menuscene.script).levelaciklama.text;
 	}
 
 	[Fact]
