@@ -35,6 +35,7 @@ public class pausescript : MonoBehaviour {
     {
         Time.timeScale = 1;
         pausegorunum.SetActive(false);
+        AudioListener.pause = false;
         Application.LoadLevel(Application.loadedLevel);
     }
 

@@ -221,6 +221,7 @@ public class jobs {
 		Assert.Equal("5", again.name);
 		Assert.Equal(5, Application.loadedLevel);
 		Assert.Equal(1, Time.timeScale);
+		Assert.False(AudioListener.pause);
 		admobint.reklamac = false;
 		again.press("menubutonbutton");
 		Assert.Equal("Menu", again.run(0.1f).name);
