@@ -114,7 +114,7 @@ namespace UnityEngine {
 		}
 
 		public static void LoadLevel(int index) {
-			LoadLevel(index >= 0 && index < levels.Length ? levels[index] : "#" + index);
+			LoadLevel(index >= 0 && index < levels.Length ? levels[index] : index.ToString());
 		}
 
 		// There is no store app here: the link is written to the console.
