@@ -676,7 +676,8 @@ public int dilsecimi;
 
 		 
 		// levelkac 0 hides both play and locked buttons. Level 1 is always playable. For levels 2
-		// to 17, the play button is turned on only when that level's saved flag is exactly 1.
+		// to 17, the play button is turned on only when that level's saved flag is exactly 1, else
+		// the locked button is shown in its place.
 		if (levelkac == 0) {
 			playbut.SetActive (false);
 			locedbut.SetActive (false);
@@ -691,97 +692,145 @@ public int dilsecimi;
 			if (PlayerPrefs.GetInt ("Level2") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 3) {
 			if (PlayerPrefs.GetInt ("Level3") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 4) {
 			if (PlayerPrefs.GetInt ("Level4") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 5) {
 			if (PlayerPrefs.GetInt ("Level5") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 6) {
 			if (PlayerPrefs.GetInt ("Level6") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 7) {
 			if (PlayerPrefs.GetInt ("Level7") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 8) {
 			if (PlayerPrefs.GetInt ("Level8") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 9) {
 			if (PlayerPrefs.GetInt ("Level9") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 10) {
 			if (PlayerPrefs.GetInt ("Level10") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 11) {
 			if (PlayerPrefs.GetInt ("Level11") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 12) {
 			if (PlayerPrefs.GetInt ("Level12") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 13) {
 			if (PlayerPrefs.GetInt ("Level13") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 14) {
 			if (PlayerPrefs.GetInt ("Level14") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 15) {
 			if (PlayerPrefs.GetInt ("Level15") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 16) {
 			if (PlayerPrefs.GetInt ("Level16") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 		if (levelkac == 17) {
 			if (PlayerPrefs.GetInt ("Level17") == 1) {
 				playbut.SetActive (true);
 				locedbut.SetActive (false);
-			} 
+			} else {
+				playbut.SetActive (false);
+				locedbut.SetActive (true);
+			}
 		}
 	}
 

@@ -81,9 +81,12 @@ public class jobs {
 	public void an_unlocked_level_is_selected_and_played_and_a_locked_one_is_not() {
 		PlayerPrefs.SetInt("Level2", 1);
 		scene locked = new scene("Menu");
+		locked.press("levelyukle_1");
+		locked.run(0.1f);
 		locked.press("levelyukle_3");
 		locked.run(0.1f);
 		Assert.False(((menucontrol)locked.script).playbut.activeSelf);
+		Assert.True(((menucontrol)locked.script).locedbut.activeSelf);
 		scene menuscene = new scene("Menu");
 		menucontrol menu = (menucontrol)menuscene.script;
 		menuscene.press("levelyukle_2");
