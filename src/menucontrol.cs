@@ -104,72 +104,60 @@ public int dilsecimi;
 			if (dilkontrol == 0)
 			{
 				if (dil == "Turkish") {
-			SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-				m_LanguageManager.ChangeLanguage ("tr");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("tr");
 
 				}
 
 				if (dil == "English") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("en");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("en");
 
 				}
 				if (dil == "Russian") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("ru");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("ru");
 
 				}
 
 				if (dil == "German") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("de");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("de");
 
 				}
 
 				if (dil == "Spanish") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("es");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("es");
 
 				}
 
 				if (dil == "French") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("fr");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("fr");
 
 				}
 
 				if (dil == "Indonesian") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("id");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("id");
 
 				}
 
 				if (dil == "Italian") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("it");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("it");
 
 				}
 
 				if (dil == "Japanese") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("ja");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("ja");
 
 				}
 
 				if (dil == "Ukrainian") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("uk");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("uk");
 				
 				}
 
 				if (dil == "Vietnamese") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("vi");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("vi");
 				
 				}
 				if (dil == "Chinese") {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("zh-CN");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("zh-CN");
 				
 				}
 
@@ -182,54 +170,42 @@ public int dilsecimi;
 					// ru. This order must match whatever screen stores the choice. A value of 0 or
 					// above 12 changes nothing.
 					if (dilsecimi == 1) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("en");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("en");
 					}
 
 					if (dilsecimi == 2) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("tr");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("tr");
 					}
 
 					if (dilsecimi == 3) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("it");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("it");
 					}
 					if (dilsecimi == 4) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("es");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("es");
 					}
 					if (dilsecimi == 5) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("id");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("id");
 					}
 					if (dilsecimi == 6) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("de");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("de");
 					}
 					if (dilsecimi == 7) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("fr");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("fr");
 					}
 					if (dilsecimi == 8) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("vi");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("vi");
 					}
 					if (dilsecimi == 9) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("zh-CN");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("zh-CN");
 					}
 					if (dilsecimi == 10) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("ja");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("ja");
 					}
 					if (dilsecimi == 11) {
-						SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-						m_LanguageManager.ChangeLanguage ("uk");
+						SmartLocalization.LanguageManager.Instance.ChangeLanguage ("uk");
 					}
 				if (dilsecimi == 12) {
-					SmartLocalization.LanguageManager m_LanguageManager = SmartLocalization.LanguageManager.Instance;
-					m_LanguageManager.ChangeLanguage ("ru");
+					SmartLocalization.LanguageManager.Instance.ChangeLanguage ("ru");
 				}
 
 
