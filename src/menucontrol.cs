@@ -164,7 +164,6 @@ public int dilsecimi;
 			}
 			else 
 			{
-			{
 					Debug.Log ("asaadasdasd");
 					// DilSecimi maps 1 to 12 to en, tr, it, es, id, de, fr, vi, zh-CN, ja, uk and
 					// ru. This order must match whatever screen stores the choice. A value of 0 or
@@ -211,7 +210,6 @@ public int dilsecimi;
 
 			}
 
-		}
 
 
 
